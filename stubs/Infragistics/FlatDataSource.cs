@@ -87,7 +87,7 @@ namespace Infragistics.Olap.FlatData
             Name = name;
         }
 
-        public string Name { get; private set; }
+        public string Name { get; }
 
         public List<Member> Children { get; } = new List<Member>();
     }

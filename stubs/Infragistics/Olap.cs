@@ -23,7 +23,7 @@ namespace Infragistics.Olap
             HierarchyName = hierarchyName;
         }
 
-        public string HierarchyName { get; private set; }
+        public string HierarchyName { get; }
 
         public string SourcePropertyName { get; set; }
 
