@@ -34,7 +34,7 @@ namespace WpfApplication1
             {
                 var currentSale = new Sale();
                 currentSale.Date = GetRandomDate();
-                currentSale.Product_Internal = GerRandomProduct();
+                currentSale.Product_Internal = GetRandomProduct();
                 currentSale.NumberOfUnits = GetRandomNumUnits();
                 currentSale.Seller = GetRandomSeller();
 
@@ -71,7 +71,7 @@ namespace WpfApplication1
             return tempRand.Next(1, 500);
         }
 
-        private static Product GerRandomProduct()
+        private static Product GetRandomProduct()
         {
             var product = new Product();
             product.Full___Name = GetRandomProductName();
