@@ -28,9 +28,7 @@ namespace WpfApplication1
 
             var availableSales = new List<Sale>();
 
-            // The counter is a double compared against the int count, so it still runs exactly
-            // numberOfSales times.
-            for (double i = 0; i < numberOfSales; i++)
+            for (int i = 0; i < numberOfSales; i++)
             {
                 var currentSale = new Sale();
                 currentSale.Date = GetRandomDate();
